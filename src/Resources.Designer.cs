@@ -33,7 +33,7 @@ namespace Services {
         private static Infrastructure.InstanceProviders.ThreadStaticInstance<Microsoft.VisualBasic.Logging.Log> s_Log = new Infrastructure.InstanceProviders.ThreadStaticInstance<Microsoft.VisualBasic.Logging.Log>();
         internal static s.am Application {
             get {
-                return ((s.am)(s.am.en(177, 231)));
+                return ((s.am)(System.Windows.Application.Current));
             }
         }
         internal static Microsoft.VisualBasic.Devices.Computer Computer {
@@ -66,14 +66,14 @@ namespace Services {
             private static T0 Create__Instance__<T0>(T0 m) where T0 : System.Windows.Window, new() {
                 if ((m == null)) {
                     if ((s_WindowBeingCreated != null)) {
-                        if (b.ao.gs<object, System.Collections.Hashtable>(s_WindowBeingCreated, typeof(T0), 591, 'ȳ')) {
+                        if (s_WindowBeingCreated.ContainsKey(typeof(T0))) {
                             throw new System.InvalidOperationException("The window cannot be accessed via My.Windows from the Window constructor.");
                         }
                     }
                     else {
                         s_WindowBeingCreated = new System.Collections.Hashtable();
                     }
-                    b.ao.gu<System.Collections.Hashtable, object, object>(s_WindowBeingCreated, typeof(T0), null, '͎', '̖');
+                    s_WindowBeingCreated.Add(typeof(T0), null);
                     try {
                         return new T0();
                     }
@@ -93,7 +93,7 @@ namespace Services {
             }
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public bool IsEqualTo(object m) {
-                return base.Equals(a.ad.cz<object>(m, 753, 718));
+                return base.Equals(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(m));
             }
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int ComputeHash() {
@@ -136,8 +136,8 @@ namespace Localization {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static System.Resources.ResourceManager ResourceManager {
             get {
-                if (b.ao.gr<object, object>(resourceMan, null, 591, 'ȳ')) {
-                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("$safeprojectname$.Resources", b.ao.gt<System.Type>(typeof(LocalizedResources), 'ť', 'Ľ'));
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("$safeprojectname$.Resources", typeof(LocalizedResources).Assembly);
                     resourceMan = temp;
                 }
                 System.Resources.ResourceManager m = (System.Resources.ResourceManager)(resourceMan);
@@ -160,7 +160,7 @@ namespace Configuration {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     internal sealed class ApplicationSettings : System.Configuration.ApplicationSettingsBase {
-        private static ApplicationSettings defaultInstance = ((ApplicationSettings)(b.ao.gq<System.Configuration.SettingsBase>(new ApplicationSettings(), 428, 463)));
+        private static ApplicationSettings defaultInstance = ((ApplicationSettings)(System.Configuration.SettingsBase.Synchronized(new ApplicationSettings())));
         public ApplicationSettings() {
         }
         public static ApplicationSettings Default {
