@@ -31,9 +31,9 @@ namespace Services {
         private static Infrastructure.InstanceProviders.ThreadStaticInstance<Microsoft.VisualBasic.ApplicationServices.User> s_User = new Infrastructure.InstanceProviders.ThreadStaticInstance<Microsoft.VisualBasic.ApplicationServices.User>();
         private static Infrastructure.InstanceProviders.ThreadStaticInstance<AppHost.WindowCollection> s_Windows = new Infrastructure.InstanceProviders.ThreadStaticInstance<AppHost.WindowCollection>();
         private static Infrastructure.InstanceProviders.ThreadStaticInstance<Microsoft.VisualBasic.Logging.Log> s_Log = new Infrastructure.InstanceProviders.ThreadStaticInstance<Microsoft.VisualBasic.Logging.Log>();
-        internal static s.am Application {
+        internal static Security.Application Application {
             get {
-                return ((s.am)(System.Windows.Application.Current));
+                return ((Security.Application)(System.Windows.Application.Current));
             }
         }
         internal static Microsoft.VisualBasic.Devices.Computer Computer {
@@ -62,7 +62,7 @@ namespace Services {
             [System.ThreadStatic]
             private static System.Collections.Hashtable s_WindowBeingCreated;
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public b.ao m_MainWindow;
+            public Security.MainWindow m_MainWindow;
             private static T0 Create__Instance__<T0>(T0 m) where T0 : System.Windows.Window, new() {
                 if ((m == null)) {
                     if ((s_WindowBeingCreated != null)) {
@@ -107,7 +107,7 @@ namespace Services {
             public string ToText() {
                 return (string)(((object)(base.ToString())));
             }
-            public b.ao MainWindow {
+            public Security.MainWindow MainWindow {
                 get {
                     m_MainWindow = Create__Instance__(m_MainWindow);
                     return m_MainWindow;

@@ -1,0 +1,4 @@
+namespace Security {
+    internal sealed class MainWindow : System.Windows.Window {
+    }
+}

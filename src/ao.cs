@@ -1,4 +1,0 @@
-namespace b {
-    internal sealed class ao : System.Windows.Window {
-    }
-}
