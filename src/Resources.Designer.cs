@@ -105,7 +105,7 @@ namespace Services {
             }
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public string ToText() {
-                return (string)(((object)(base.ToString())));
+                return base.ToString();
             }
             public Security.MainWindow MainWindow {
                 get {
@@ -113,10 +113,10 @@ namespace Services {
                     return m_MainWindow;
                 }
                 set {
-                    if ((((object)(value)) == ((object)(m_MainWindow)))) {
+                    if ((value == m_MainWindow)) {
                         return;
                     }
-                    if ((((object)(value)) != null)) {
+                    if ((value != null)) {
                         throw new System.ArgumentException("Property can only be set to Nothing");
                     }
                     this.Dispose__Instance__(ref m_MainWindow);
@@ -137,17 +137,15 @@ namespace Localization {
         internal static System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("$safeprojectname$.Resources", typeof(LocalizedResources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new System.Resources.ResourceManager("$safeprojectname$.Resources", typeof(LocalizedResources).Assembly);
                 }
-                System.Resources.ResourceManager m = (System.Resources.ResourceManager)(resourceMan);
-                return m;
+                return resourceMan;
             }
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static System.Globalization.CultureInfo Culture {
             get {
-                return ((System.Globalization.CultureInfo)(resourceCulture));
+                return resourceCulture;
             }
             set {
                 resourceCulture = value;
@@ -165,7 +163,7 @@ namespace Configuration {
         }
         public static ApplicationSettings Default {
             get {
-                return ((ApplicationSettings)(defaultInstance));
+                return defaultInstance;
             }
         }
     }
